@@ -1,0 +1,3 @@
+new TimerHandler().StartInvokeRepeating();
+TimerHandler.SetTimer();
+System.Threading.Thread.Sleep(3000);
